@@ -8,8 +8,6 @@ namespace Drametix.FrameCameraMosaic.ViewModels
     {
         #region Fields
 
-        private RelayCommand _ChangeView;
-
         private string _title;
         private ViewModelBase _currentViewModel;
         private RelayCommand showViewOne;
