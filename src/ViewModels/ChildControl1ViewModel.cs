@@ -7,7 +7,7 @@ namespace Drametix.FrameCameraMosaic.ViewModels
         /// </summary>
         public ChildControl1ViewModel()
         {
-            Name = $"Child Control 1";
+            Name = "Child Control 1";
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Drametix.FrameCameraMosaic.ViewModels
         /// </summary>
         public ChildControl2ViewModel()
         {
-            Name = $"Child Control 2";
+            Name = "Child Control 2";
         }
     }
 }

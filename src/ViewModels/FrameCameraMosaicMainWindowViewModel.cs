@@ -26,7 +26,7 @@ namespace Drametix.FrameCameraMosaic.ViewModels
 
         public FrameCameraMosaicMainWindowViewModel()
         {
-            Title = $"Parent Window";
+            Title = "Parent Window";
 
             // Opens on the first child view so the window never starts with an empty current view.
             CurrentViewModel = childControl1ViewModel;
